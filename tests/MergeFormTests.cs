@@ -139,10 +139,9 @@ namespace MboxDuplicateRemover.Tests
         [Fact]
         public void Thunderbird_ListsTheMailboxesOfTheProfileFolder()
         {
-            string work = Tree("C:/Users/" + Environment.UserName + "/AppData/Roaming/Thunderbird/Profiles/x.default/Mail/Local Folders/Inbox", "",
-                "C:/Users/" + Environment.UserName + "/AppData/Roaming/Thunderbird/Profiles/x.default/Mail/Local Folders/Inbox.msf", "",
-                "C:/Users/" + Environment.UserName + "/AppData/Roaming/Thunderbird/Profiles/x.default/Mail/Local Folders/Sent", "");
-            Process.Start("ln", "-s \"" + work + "/C:/Users/" + Environment.UserName + "/AppData/Roaming/Thunderbird/Profiles\" \"" + work + "/C:\\Users\\" + Environment.UserName + "\\AppData\\Roaming\\Thunderbird\\Profiles\"").WaitForExit();
+            string profiles = "C:/Users/" + Environment.UserName + "/AppData/Roaming/Thunderbird/Profiles";
+            string work = Tree(profiles + "/x.default/Mail/Local Folders/Inbox", "", profiles + "/x.default/Mail/Local Folders/Inbox.msf", "", profiles + "/x.default/Mail/Local Folders/Sent", "");
+            Process.Start("ln", "-s \"" + work + "/" + profiles + "\" \"" + work + "/" + profiles.Replace('/', '\\') + "\"").WaitForExit();
             string current = Environment.CurrentDirectory;
             Environment.CurrentDirectory = work;
             try
