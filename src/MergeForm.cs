@@ -79,6 +79,7 @@ namespace MboxDuplicateRemover
                     this.lblMess.Text = "All Files Processed [Duplicates Found " + this.dup.ToString() + "]";
                     this.lblMess.Font = new System.Drawing.Font("Arial", 12f, System.Drawing.FontStyle.Bold);
                     this.lblMess.ForeColor = System.Drawing.Color.Teal;
+                    this.btnStartMerging.Enabled = true;
                 }
                 else if (type == -1)
                 {
@@ -294,12 +295,12 @@ namespace MboxDuplicateRemover
         }
 
         /// <summary>
-        /// The dialog result is not checked, so Cancel still copies whatever SelectedPath currently
-        /// holds.
+        /// Cancel keeps the output location as it was.
         /// </summary>
         private void btnBrowse_Click(object sender, EventArgs e)
         {
-            this.folderBrowserDialog1.ShowDialog();
+            if (this.folderBrowserDialog1.ShowDialog() == DialogResult.Cancel)
+                return;
             this.txtOutput.Text = this.folderBrowserDialog1.SelectedPath;
             this.OutputLocationLogs = this.folderBrowserDialog1.SelectedPath;
             Program.outputLocation = this.folderBrowserDialog1.SelectedPath;
@@ -325,11 +326,11 @@ namespace MboxDuplicateRemover
                     Program.dupType = "all";
                 else
                     Program.dupType = "folder";
-                // Three GUID characters give only 4096 possible names, so two runs can pick the
-                // same log file name, and WriteAllText then overwrites the earlier log. If no
-                // output folder is chosen, the path starts with a backslash and points at the root
-                // of the current drive.
-                this.logFile = this.OutputLocationLogs + "\\LogFile" + Guid.NewGuid().ToString().Substring(0, 3) + ".txt";
+                // Stays off until the run reports its result, so no second run shares its lists.
+                this.btnStartMerging.Enabled = false;
+                // A whole GUID gives each run its own log file name. If no output folder is chosen,
+                // the path starts with a backslash and points at the root of the current drive.
+                this.logFile = this.OutputLocationLogs + "\\LogFile" + Guid.NewGuid().ToString() + ".txt";
                 // Joining a selected root such as "C:\\" with "\\LogFile" gives a double
                 // backslash, which is collapsed here.
                 this.logFile = this.logFile.Replace("\\\\", "\\");
@@ -437,78 +438,95 @@ namespace MboxDuplicateRemover
                     empty2 = path + "_" + Guid.NewGuid().ToString().Substring(0, 1) + str1;
             }
             FileStream fileStream = new FileStream(fileName, FileMode.Open, FileAccess.Read);
-            MboxrdStorageReader mboxrdStorageReader = new MboxrdStorageReader(fileStream, false);
-            // The first message is handled outside the loop and does not increase incrTotal, while
-            // every later read does, including the final null read that ends the loop. For a file
-            // of 3 messages incrTotal therefore rises by 3: two real messages plus the end-of-file
-            // read.
-            MailMessage mailMessage = mboxrdStorageReader.ReadNextMessage();
-            if (mailMessage != null)
+            try
             {
-                string messageString1 = this.getStringFromMessage(mailMessage);
-                if (Program.dupType == "all")
+                MboxrdStorageReader mboxrdStorageReader = new MboxrdStorageReader(fileStream, false);
+                // The first message is handled outside the loop and does not increase incrTotal, while
+                // every later read does, including the final null read that ends the loop. For a file
+                // of 3 messages incrTotal therefore rises by 3: two real messages plus the end-of-file
+                // read.
+                MailMessage mailMessage = mboxrdStorageReader.ReadNextMessage();
+                if (mailMessage != null)
                 {
-                    if (!this.arrAll.Contains(messageString1))
+                    string messageString1 = this.getStringFromMessage(mailMessage);
+                    if (Program.dupType == "all")
                     {
-                        this.arrAll.Add(messageString1);
-                    }
-                }
-                else
-                {
-                    // In per-folder mode the key is the full source file path, so the same message
-                    // in two different mbox files is counted once per file.
-                    MD5Class md5Class = new MD5Class() { MBoxName = fileName, MD5 = messageString1 };
-                    if (this.arrMBox.Where(s => s.MBoxName.Equals(fileName) && s.MD5.Equals(messageString1)).ToList().Count == 0)
-                    {
-                        this.arrMBox.Add(md5Class);
-                    }
-                }
-                // The loop exits only when ReadNextMessage returns null. If a read keeps throwing,
-                // the exception is logged and the loop tries again, so it never reaches the break.
-                while (true)
-                {
-                    try
-                    {
-                        mailMessage = mboxrdStorageReader.ReadNextMessage();
-                        this.SetValue(this.incrTotal + 1);
-                        ++this.incrTotal;
-                        if (mailMessage != null)
+                        if (!this.arrAll.Contains(messageString1))
                         {
-                            string messageString2 = this.getStringFromMessage(mailMessage);
-                            if (Program.dupType == "all")
-                            {
-                                if (!this.arrAll.Contains(messageString2))
-                                {
-                                    this.arrAll.Add(messageString2);
-                                }
-                            }
-                            else
-                            {
-                                MD5Class md5Class = new MD5Class();
-                                md5Class.MBoxName = fileName;
-                                md5Class.MD5 = messageString2;
-                                if (this.arrMBox.Where(s => s.MBoxName.Equals(fileName) && s.MD5.Equals(messageString2)).ToList().Count == 0)
-                                    this.arrMBox.Add(md5Class);
-                            }
+                            this.arrAll.Add(messageString1);
                         }
-                        else
-                            break;
                     }
-                    catch (Exception ex)
+                    else
+                    {
+                        // In per-folder mode the key is the full source file path, so the same message
+                        // in two different mbox files is counted once per file.
+                        MD5Class md5Class = new MD5Class() { MBoxName = fileName, MD5 = messageString1 };
+                        if (this.arrMBox.Where(s => s.MBoxName.Equals(fileName) && s.MD5.Equals(messageString1)).ToList().Count == 0)
+                        {
+                            this.arrMBox.Add(md5Class);
+                        }
+                    }
+                    // The loop exits when ReadNextMessage returns null. A read that throws is logged and
+                    // the loop tries again; a second failed read in a row ends the file.
+                    bool failed = false;
+                    while (true)
                     {
                         try
                         {
-                            File.AppendAllText(this.logFile, Environment.NewLine + ex.ToString());
+                            mailMessage = mboxrdStorageReader.ReadNextMessage();
+                            failed = false;
+                            this.SetValue(this.incrTotal + 1);
+                            ++this.incrTotal;
+                            if (mailMessage != null)
+                            {
+                                string messageString2 = this.getStringFromMessage(mailMessage);
+                                if (Program.dupType == "all")
+                                {
+                                    if (!this.arrAll.Contains(messageString2))
+                                    {
+                                        this.arrAll.Add(messageString2);
+                                    }
+                                }
+                                else
+                                {
+                                    MD5Class md5Class = new MD5Class();
+                                    md5Class.MBoxName = fileName;
+                                    md5Class.MD5 = messageString2;
+                                    if (this.arrMBox.Where(s => s.MBoxName.Equals(fileName) && s.MD5.Equals(messageString2)).ToList().Count == 0)
+                                        this.arrMBox.Add(md5Class);
+                                }
+                            }
+                            else
+                                break;
                         }
-                        catch
+                        catch (Exception ex)
                         {
+                            try
+                            {
+                                File.AppendAllText(this.logFile, Environment.NewLine + ex.ToString());
+                            }
+                            catch
+                            {
+                            }
+                            // The reader makes no progress: count this read as the one that ends the
+                            // file, as the null read would be.
+                            if (failed)
+                            {
+                                ++this.incrTotal;
+                                break;
+                            }
+                            failed = true;
                         }
                     }
+                    fileStream.Close();
                 }
+                else
+                    fileStream.Close();
+            }
+            finally
+            {
                 fileStream.Close();
             }
-            else
-                fileStream.Close();
         }
 
         private static string CalculateMD5(string filename)
@@ -527,9 +545,7 @@ namespace MboxDuplicateRemover
 
         private static string CalculateMD5FromString(string text)
         {
-            // ASCII encoding turns every non-ASCII character into '?', so bodies that differ only
-            // in accented or non-Latin text can hash the same.
-            byte[] buffer = Encoding.ASCII.GetBytes(text);
+            byte[] buffer = Encoding.UTF8.GetBytes(text);
             using (MD5 md5 = MD5.Create())
             {
                 byte[] hash = md5.ComputeHash(new MemoryStream(buffer));
@@ -719,9 +735,8 @@ namespace MboxDuplicateRemover
         }
 
         /// <summary>
-        /// Builds the profile path from the user name under C:\\Users. Directory.GetFiles throws if
-        /// that folder does not exist, and unlike the other browse paths this call is not wrapped
-        /// in a try.
+        /// Builds the profile path from the user name under C:\\Users. If that folder does not
+        /// exist, no file is listed.
         /// </summary>
         private void rdThunderbird_Click(object sender, EventArgs e)
         {
@@ -731,7 +746,7 @@ namespace MboxDuplicateRemover
             Program.arrFiles.Clear();
             Program.arrDIR.Clear();
             this.incrTotal = 0;
-            string[] files = Directory.GetFiles(str, "*.*", SearchOption.AllDirectories);
+            string[] files = Directory.Exists(str) ? Directory.GetFiles(str, "*.*", SearchOption.AllDirectories) : new string[0];
 
             for (int i = 0; i < files.Length; i++)
             {

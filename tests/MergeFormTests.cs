@@ -141,12 +141,15 @@ namespace MboxDuplicateRemover.Tests
         {
             string profiles = "C:/Users/" + Environment.UserName + "/AppData/Roaming/Thunderbird/Profiles";
             string work = Tree(profiles + "/x.default/Mail/Local Folders/Inbox", "", profiles + "/x.default/Mail/Local Folders/Inbox.msf", "", profiles + "/x.default/Mail/Local Folders/Sent", "");
-            Process.Start("ln", "-s \"" + work + "/" + profiles + "\" \"" + work + "/" + profiles.Replace('/', '\\') + "\"").WaitForExit();
             string current = Environment.CurrentDirectory;
             Environment.CurrentDirectory = work;
             try
             {
                 MergeForm form = Open();
+                Run(form, "rdThunderbird_Click", 0);
+                Assert.Equal("Thunderbird Loaded... Total number of files:- 0", Field<TextBox>(form, "lblTotal").Text);
+
+                Process.Start("ln", "-s \"" + work + "/" + profiles + "\" \"" + work + "/" + profiles.Replace('/', '\\') + "\"").WaitForExit();
                 Run(form, "rdThunderbird_Click", 0);
                 Assert.Equal("Thunderbird Loaded... Total number of files:- 2", Field<TextBox>(form, "lblTotal").Text);
             }
@@ -171,11 +174,14 @@ namespace MboxDuplicateRemover.Tests
         public void RemoveDuplicates_AcrossAllFiles_CountsCopiesInEveryFile()
         {
             string output = Tree();
-            string result = RemoveDuplicates(Open(), Mailboxes(), output);
-            Assert.Contains("2 duplicate messages found." + Environment.NewLine + Program.MESS, result);
-            Assert.EndsWith("All Files Processed [Duplicates Found 2]", result);
+            string folder = Mailboxes();
+            File.WriteAllText(Path.Combine(folder, "cut"), Mail() + "From x\n\0");
+            string result = RemoveDuplicates(Open(), folder, output);
+            Assert.Contains("3 duplicate messages found." + Environment.NewLine + Program.MESS, result);
+            Assert.EndsWith("All Files Processed [Duplicates Found 3]", result);
             string log = File.ReadAllText(Directory.GetFiles(output, "LogFile*.txt").Single());
             Assert.StartsWith("Start Logging...", log);
+            Assert.Contains("FormatException", log);
             Assert.EndsWith("End Logs", log);
         }
 
