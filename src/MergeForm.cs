@@ -518,10 +518,7 @@ namespace MboxDuplicateRemover
                             failed = true;
                         }
                     }
-                    fileStream.Close();
                 }
-                else
-                    fileStream.Close();
             }
             finally
             {
