@@ -57,8 +57,7 @@ namespace MboxDuplicateRemover
             {
                 if (this.pbBlock.InvokeRequired)
                 {
-                    MergeForm._SetValue setvalue = new MergeForm._SetValue(this.SetValue);
-                    this.Invoke(setvalue, type);
+                    this.Invoke(new _SetValue(this.SetValue), type);
                 }
                 else if (type == -3)
                     this.lblMess.Text = "Processing...please wait...";
@@ -179,14 +178,13 @@ namespace MboxDuplicateRemover
         {
             Program.arrFiles.Clear();
             Program.arrDIR.Clear();
-            string str1 = string.Empty;
+            string emlFolder = string.Empty;
             if (this.rdFile.Checked)
             {
                 Program.fileType = "file";
                 try
                 {
-                    DialogResult dialogResult = this.openFileDialog1.ShowDialog();
-                    if (dialogResult != DialogResult.Cancel)
+                    if (this.openFileDialog1.ShowDialog() != DialogResult.Cancel)
                     {
                         foreach (string FileName in this.openFileDialog1.FileNames)
                         {
@@ -207,8 +205,7 @@ namespace MboxDuplicateRemover
                 Program.fileType = "folder";
                 try
                 {
-                    DialogResult dialogResult = this.folderBrowserDialog1.ShowDialog();
-                    if (dialogResult != DialogResult.Cancel)
+                    if (this.folderBrowserDialog1.ShowDialog() != DialogResult.Cancel)
                     {
                         Program.TopFolder = this.folderBrowserDialog1.SelectedPath;
                         foreach (string file in Directory.GetFiles(this.folderBrowserDialog1.SelectedPath, "*.*", SearchOption.AllDirectories))
@@ -228,10 +225,10 @@ namespace MboxDuplicateRemover
                         // Only a chosen folder whose own name ends in ".mbox" is also scanned for
                         // .eml/.emlx files, which then go into arrDIR.
                         if ((File.GetAttributes(this.folderBrowserDialog1.SelectedPath) & FileAttributes.Directory) == FileAttributes.Directory && this.folderBrowserDialog1.SelectedPath.ToLower().EndsWith(".mbox"))
-                            str1 = this.folderBrowserDialog1.SelectedPath;
-                        if (str1.Trim() != string.Empty)
+                            emlFolder = this.folderBrowserDialog1.SelectedPath;
+                        if (emlFolder.Trim() != string.Empty)
                         {
-                            foreach (string file in Directory.GetFiles(str1, "*.*", SearchOption.AllDirectories))
+                            foreach (string file in Directory.GetFiles(emlFolder, "*.*", SearchOption.AllDirectories))
                             {
                                 try
                                 {
@@ -252,12 +249,12 @@ namespace MboxDuplicateRemover
                 {
                 }
             }
-            int num = Program.arrFiles.Count;
+            int total = Program.arrFiles.Count;
             // That .mbox folder counts as one more entry in the shown total, regardless of how
             // many eml files it holds.
-            if (str1.Trim() != string.Empty)
-                ++num;
-            this.lblTotal.Text = "Total number of files:- " + num.ToString();
+            if (emlFolder.Trim() != string.Empty)
+                ++total;
+            this.lblTotal.Text = "Total number of files:- " + total.ToString();
         }
 
         /// <summary>
@@ -343,7 +340,7 @@ namespace MboxDuplicateRemover
                 }
                 // Runs the scan off the UI thread so the form stays responsive; progress reaches
                 // the form only through SetValue.
-                new System.Threading.Thread(new ThreadStart(this.MBOX_To_MBOX)).Start();
+                new Thread(this.MBOX_To_MBOX).Start();
             }
         }
 
