@@ -434,92 +434,85 @@ namespace MboxDuplicateRemover
                 if (File.Exists(empty2))
                     empty2 = path + "_" + Guid.NewGuid().ToString().Substring(0, 1) + str1;
             }
-            FileStream fileStream = new FileStream(fileName, FileMode.Open, FileAccess.Read);
-            try
+            using FileStream fileStream = new FileStream(fileName, FileMode.Open, FileAccess.Read);
+            MboxrdStorageReader mboxrdStorageReader = new MboxrdStorageReader(fileStream, false);
+            // The first message is handled outside the loop and does not increase incrTotal, while
+            // every later read does, including the final null read that ends the loop. For a file
+            // of 3 messages incrTotal therefore rises by 3: two real messages plus the end-of-file
+            // read.
+            MailMessage mailMessage = mboxrdStorageReader.ReadNextMessage();
+            if (mailMessage != null)
             {
-                MboxrdStorageReader mboxrdStorageReader = new MboxrdStorageReader(fileStream, false);
-                // The first message is handled outside the loop and does not increase incrTotal, while
-                // every later read does, including the final null read that ends the loop. For a file
-                // of 3 messages incrTotal therefore rises by 3: two real messages plus the end-of-file
-                // read.
-                MailMessage mailMessage = mboxrdStorageReader.ReadNextMessage();
-                if (mailMessage != null)
+                string messageString1 = this.getStringFromMessage(mailMessage);
+                if (Program.dupType == "all")
                 {
-                    string messageString1 = this.getStringFromMessage(mailMessage);
-                    if (Program.dupType == "all")
+                    if (!this.arrAll.Contains(messageString1))
                     {
-                        if (!this.arrAll.Contains(messageString1))
-                        {
-                            this.arrAll.Add(messageString1);
-                        }
+                        this.arrAll.Add(messageString1);
                     }
-                    else
+                }
+                else
+                {
+                    // In per-folder mode the key is the full source file path, so the same message
+                    // in two different mbox files is counted once per file.
+                    MD5Class md5Class = new MD5Class() { MBoxName = fileName, MD5 = messageString1 };
+                    if (this.arrMBox.Where(s => s.MBoxName.Equals(fileName) && s.MD5.Equals(messageString1)).ToList().Count == 0)
                     {
-                        // In per-folder mode the key is the full source file path, so the same message
-                        // in two different mbox files is counted once per file.
-                        MD5Class md5Class = new MD5Class() { MBoxName = fileName, MD5 = messageString1 };
-                        if (this.arrMBox.Where(s => s.MBoxName.Equals(fileName) && s.MD5.Equals(messageString1)).ToList().Count == 0)
-                        {
-                            this.arrMBox.Add(md5Class);
-                        }
+                        this.arrMBox.Add(md5Class);
                     }
-                    // The loop exits when ReadNextMessage returns null. A read that throws is logged and
-                    // the loop tries again; a second failed read in a row ends the file.
-                    bool failed = false;
-                    while (true)
+                }
+                // The loop exits when ReadNextMessage returns null. A read that throws is logged and
+                // the loop tries again; a second failed read in a row ends the file.
+                bool failed = false;
+                while (true)
+                {
+                    try
                     {
-                        try
+                        mailMessage = mboxrdStorageReader.ReadNextMessage();
+                        failed = false;
+                        this.SetValue(this.incrTotal + 1);
+                        ++this.incrTotal;
+                        if (mailMessage != null)
                         {
-                            mailMessage = mboxrdStorageReader.ReadNextMessage();
-                            failed = false;
-                            this.SetValue(this.incrTotal + 1);
-                            ++this.incrTotal;
-                            if (mailMessage != null)
+                            string messageString2 = this.getStringFromMessage(mailMessage);
+                            if (Program.dupType == "all")
                             {
-                                string messageString2 = this.getStringFromMessage(mailMessage);
-                                if (Program.dupType == "all")
+                                if (!this.arrAll.Contains(messageString2))
                                 {
-                                    if (!this.arrAll.Contains(messageString2))
-                                    {
-                                        this.arrAll.Add(messageString2);
-                                    }
-                                }
-                                else
-                                {
-                                    MD5Class md5Class = new MD5Class();
-                                    md5Class.MBoxName = fileName;
-                                    md5Class.MD5 = messageString2;
-                                    if (this.arrMBox.Where(s => s.MBoxName.Equals(fileName) && s.MD5.Equals(messageString2)).ToList().Count == 0)
-                                        this.arrMBox.Add(md5Class);
+                                    this.arrAll.Add(messageString2);
                                 }
                             }
                             else
-                                break;
+                            {
+                                MD5Class md5Class = new MD5Class();
+                                md5Class.MBoxName = fileName;
+                                md5Class.MD5 = messageString2;
+                                if (this.arrMBox.Where(s => s.MBoxName.Equals(fileName) && s.MD5.Equals(messageString2)).ToList().Count == 0)
+                                    this.arrMBox.Add(md5Class);
+                            }
                         }
-                        catch (Exception ex)
+                        else
+                            break;
+                    }
+                    catch (Exception ex)
+                    {
+                        try
                         {
-                            try
-                            {
-                                File.AppendAllText(this.logFile, Environment.NewLine + ex.ToString());
-                            }
-                            catch
-                            {
-                            }
-                            // The reader makes no progress: count this read as the one that ends the
-                            // file, as the null read would be.
-                            if (failed)
-                            {
-                                ++this.incrTotal;
-                                break;
-                            }
-                            failed = true;
+                            File.AppendAllText(this.logFile, Environment.NewLine + ex.ToString());
                         }
+                        catch
+                        {
+                        }
+                        // The reader makes no progress: count this read as the one that ends the
+                        // file, as the null read would be.
+                        if (failed)
+                        {
+                            ++this.incrTotal;
+                            break;
+                        }
+                        failed = true;
                     }
                 }
-            }
-            finally
-            {
-                fileStream.Close();
             }
         }
 
