@@ -359,22 +359,21 @@ namespace MboxDuplicateRemover
                 {
                     ++this.incrTotal;
                     this.SetValue(this.incrTotal);
-                    string fileName = fileNameEML;
-                    string str = CalculateMD5(fileName);
+                    string fingerprint = CalculateMD5(fileNameEML);
                     if (Program.dupType == "all")
                     {
-                        if (!this.arrAll.Contains(str))
-                            this.arrAll.Add(str);
+                        if (!this.arrAll.Contains(fingerprint))
+                            this.arrAll.Add(fingerprint);
                     }
                     else
                     {
-                        string dir = Path.GetDirectoryName(fileName);
+                        string dir = Path.GetDirectoryName(fileNameEML);
                         MD5Class md5Class = new MD5Class()
                         {
                             MBoxName = dir,
-                            MD5 = str
+                            MD5 = fingerprint
                         };
-                        if (this.arrMBox.Where(s => s.MBoxName.Equals(dir) && s.MD5.Equals(str)).ToList().Count == 0)
+                        if (this.arrMBox.Where(s => s.MBoxName.Equals(dir) && s.MD5.Equals(fingerprint)).ToList().Count == 0)
                             this.arrMBox.Add(md5Class);
                     }
                     // Pauses briefly after each file so the progress label, which is updated
@@ -409,16 +408,16 @@ namespace MboxDuplicateRemover
             // The output path computed below is not used in this method; only the reading and
             // fingerprinting further down affect the result.
             string withoutExtension = Path.GetFileNameWithoutExtension(fileName);
-            string fileName1 = Path.GetFileName(fileName);
-            string str1 = string.Empty;
+            string mboxName = Path.GetFileName(fileName);
+            string extension = string.Empty;
             if (Path.HasExtension(fileName))
-                str1 = Path.GetExtension(fileName);
-            string empty2;
+                extension = Path.GetExtension(fileName);
+            string outputPath;
             if (Program.fileType == "file")
             {
-                empty2 = Program.outputLocation + "\\" + fileName1;
-                if (File.Exists(empty2))
-                    empty2 = withoutExtension + "_" + Guid.NewGuid().ToString().Substring(0, 1) + str1;
+                outputPath = Program.outputLocation + "\\" + mboxName;
+                if (File.Exists(outputPath))
+                    outputPath = withoutExtension + "_" + Guid.NewGuid().ToString().Substring(0, 1) + extension;
             }
             else
             {
@@ -426,13 +425,13 @@ namespace MboxDuplicateRemover
                 // Removing TopFolder from the directory path keeps the relative sub-folder layout
                 // under the output location. For example, TopFolder "C:\\mail" and directory
                 // "C:\\mail\\a\\b" give "\\a\\b".
-                string str2 = directoryName.Replace(Program.TopFolder, string.Empty);
-                string path = Program.outputLocation + str2;
+                string relativeFolder = directoryName.Replace(Program.TopFolder, string.Empty);
+                string path = Program.outputLocation + relativeFolder;
                 if (!Directory.Exists(path))
                     Directory.CreateDirectory(path);
-                empty2 = path + "\\" + fileName1;
-                if (File.Exists(empty2))
-                    empty2 = path + "_" + Guid.NewGuid().ToString().Substring(0, 1) + str1;
+                outputPath = path + "\\" + mboxName;
+                if (File.Exists(outputPath))
+                    outputPath = path + "_" + Guid.NewGuid().ToString().Substring(0, 1) + extension;
             }
             using FileStream fileStream = new FileStream(fileName, FileMode.Open, FileAccess.Read);
             MboxrdStorageReader mboxrdStorageReader = new MboxrdStorageReader(fileStream, false);
@@ -443,20 +442,20 @@ namespace MboxDuplicateRemover
             MailMessage mailMessage = mboxrdStorageReader.ReadNextMessage();
             if (mailMessage != null)
             {
-                string messageString1 = this.getStringFromMessage(mailMessage);
+                string firstFingerprint = this.getStringFromMessage(mailMessage);
                 if (Program.dupType == "all")
                 {
-                    if (!this.arrAll.Contains(messageString1))
+                    if (!this.arrAll.Contains(firstFingerprint))
                     {
-                        this.arrAll.Add(messageString1);
+                        this.arrAll.Add(firstFingerprint);
                     }
                 }
                 else
                 {
                     // In per-folder mode the key is the full source file path, so the same message
                     // in two different mbox files is counted once per file.
-                    MD5Class md5Class = new MD5Class() { MBoxName = fileName, MD5 = messageString1 };
-                    if (this.arrMBox.Where(s => s.MBoxName.Equals(fileName) && s.MD5.Equals(messageString1)).ToList().Count == 0)
+                    MD5Class md5Class = new MD5Class() { MBoxName = fileName, MD5 = firstFingerprint };
+                    if (this.arrMBox.Where(s => s.MBoxName.Equals(fileName) && s.MD5.Equals(firstFingerprint)).ToList().Count == 0)
                     {
                         this.arrMBox.Add(md5Class);
                     }
@@ -474,20 +473,20 @@ namespace MboxDuplicateRemover
                         ++this.incrTotal;
                         if (mailMessage != null)
                         {
-                            string messageString2 = this.getStringFromMessage(mailMessage);
+                            string fingerprint = this.getStringFromMessage(mailMessage);
                             if (Program.dupType == "all")
                             {
-                                if (!this.arrAll.Contains(messageString2))
+                                if (!this.arrAll.Contains(fingerprint))
                                 {
-                                    this.arrAll.Add(messageString2);
+                                    this.arrAll.Add(fingerprint);
                                 }
                             }
                             else
                             {
                                 MD5Class md5Class = new MD5Class();
                                 md5Class.MBoxName = fileName;
-                                md5Class.MD5 = messageString2;
-                                if (this.arrMBox.Where(s => s.MBoxName.Equals(fileName) && s.MD5.Equals(messageString2)).ToList().Count == 0)
+                                md5Class.MD5 = fingerprint;
+                                if (this.arrMBox.Where(s => s.MBoxName.Equals(fileName) && s.MD5.Equals(fingerprint)).ToList().Count == 0)
                                     this.arrMBox.Add(md5Class);
                             }
                         }
