@@ -100,7 +100,7 @@ namespace MboxDuplicateRemover
         /// bad file is logged and the rest still run. The state it changes is shared with the UI
         /// thread without locking.
         /// </summary>
-        private void MBOX_To_MBOX()
+        private void FindDuplicates()
         {
             try
             {
@@ -305,7 +305,7 @@ namespace MboxDuplicateRemover
         }
 
         /// <summary>
-        /// The results are reset here on the UI thread before the worker starts, and MBOX_To_MBOX
+        /// The results are reset here on the UI thread before the worker starts, and FindDuplicates
         /// resets them again.
         /// </summary>
         private void btnStartMerging_Click(object sender, EventArgs e)
@@ -340,7 +340,7 @@ namespace MboxDuplicateRemover
                 }
                 // Runs the scan off the UI thread so the form stays responsive; progress reaches
                 // the form only through SetValue.
-                new Thread(this.MBOX_To_MBOX).Start();
+                new Thread(this.FindDuplicates).Start();
             }
         }
 
@@ -442,7 +442,7 @@ namespace MboxDuplicateRemover
             MailMessage mailMessage = mboxrdStorageReader.ReadNextMessage();
             if (mailMessage != null)
             {
-                string firstFingerprint = this.getStringFromMessage(mailMessage);
+                string firstFingerprint = this.GetMessageFingerprint(mailMessage);
                 if (Program.dupType == "all")
                 {
                     if (!this.arrAll.Contains(firstFingerprint))
@@ -473,7 +473,7 @@ namespace MboxDuplicateRemover
                         ++this.incrTotal;
                         if (mailMessage != null)
                         {
-                            string fingerprint = this.getStringFromMessage(mailMessage);
+                            string fingerprint = this.GetMessageFingerprint(mailMessage);
                             if (Program.dupType == "all")
                             {
                                 if (!this.arrAll.Contains(fingerprint))
@@ -546,20 +546,19 @@ namespace MboxDuplicateRemover
         /// part is read inside its own try, so a missing or throwing field is left out instead of
         /// failing the whole message.
         /// </summary>
-        private string getStringFromMessage(MailMessage mess)
+        private string GetMessageFingerprint(MailMessage mess)
         {
-            AttachmentCollection attachments = mess.Attachments;
-            StringBuilder stringBuilder1 = new StringBuilder();
-            StringBuilder stringBuilder2 = new StringBuilder();
+            StringBuilder fingerprintText = new StringBuilder();
+            StringBuilder attachmentDetails = new StringBuilder();
             // Attachment fields are concatenated with no separator, so the order of the appends
             // below is part of the fingerprint; reordering them changes every hash.
-            foreach (Attachment attachment in attachments)
+            foreach (Attachment attachment in mess.Attachments)
             {
                 try
                 {
-                    string str = attachment.Name.ToString().Trim();
+                    string str = attachment.Name.Trim();
                     if (str != string.Empty)
-                        stringBuilder2.Append(str.Trim());
+                        attachmentDetails.Append(str.Trim());
                 }
                 catch
                 {
@@ -568,7 +567,7 @@ namespace MboxDuplicateRemover
                 {
                     string str = attachment.ContentStream.Length.ToString().Trim();
                     if (str != string.Empty)
-                        stringBuilder2.Append(str.Trim());
+                        attachmentDetails.Append(str.Trim());
                 }
                 catch
                 {
@@ -577,7 +576,7 @@ namespace MboxDuplicateRemover
                 {
                     string str = attachment.ContentId.Trim();
                     if (str != string.Empty)
-                        stringBuilder2.Append(str);
+                        attachmentDetails.Append(str);
                 }
                 catch
                 {
@@ -586,7 +585,7 @@ namespace MboxDuplicateRemover
                 {
                     string str = attachment.ContentType.Name.Trim();
                     if (str != string.Empty)
-                        stringBuilder2.Append(str);
+                        attachmentDetails.Append(str);
                 }
                 catch
                 {
@@ -595,7 +594,7 @@ namespace MboxDuplicateRemover
                 {
                     string str = attachment.NameEncoding.CodePage.ToString().Trim();
                     if (str != string.Empty)
-                        stringBuilder2.Append(str);
+                        attachmentDetails.Append(str);
                 }
                 catch
                 {
@@ -604,7 +603,7 @@ namespace MboxDuplicateRemover
                 {
                     string str = attachment.NameEncoding.BodyName.Trim();
                     if (str != string.Empty)
-                        stringBuilder2.Append(str);
+                        attachmentDetails.Append(str);
                 }
                 catch
                 {
@@ -613,7 +612,7 @@ namespace MboxDuplicateRemover
                 {
                     string str = attachment.ContentDisposition.FileName.Trim();
                     if (str != string.Empty)
-                        stringBuilder2.Append(str);
+                        attachmentDetails.Append(str);
                 }
                 catch
                 {
@@ -622,21 +621,21 @@ namespace MboxDuplicateRemover
                 {
                     string str = attachment.ContentDisposition.Size.ToString().Trim();
                     if (str != string.Empty)
-                        stringBuilder2.Append(str);
+                        attachmentDetails.Append(str);
                 }
                 catch
                 {
                 }
             }
             MailAddressCollection to = mess.To;
-            StringBuilder stringBuilder3 = new StringBuilder();
+            StringBuilder toAddresses = new StringBuilder();
             try
             {
                 foreach (MailAddress mailAddress in to)
                 {
                     try
                     {
-                        stringBuilder3.Append(mailAddress.Address.Trim());
+                        toAddresses.Append(mailAddress.Address.Trim());
                     }
                     catch
                     {
@@ -648,47 +647,47 @@ namespace MboxDuplicateRemover
             }
             try
             {
-                stringBuilder1.Append(mess.Body.Trim());
+                fingerprintText.Append(mess.Body.Trim());
             }
             catch
             {
             }
             try
             {
-                stringBuilder1.Append(mess.Subject.Trim());
+                fingerprintText.Append(mess.Subject.Trim());
             }
             catch
             {
             }
             try
             {
-                stringBuilder1.Append(mess.From.Address.Trim());
+                fingerprintText.Append(mess.From.Address.Trim());
             }
             catch
             {
             }
             try
             {
-                stringBuilder1.Append(mess.Date.ToString().Trim());
+                fingerprintText.Append(mess.Date.ToString().Trim());
             }
             catch
             {
             }
             try
             {
-                stringBuilder1.Append(stringBuilder3.ToString().Trim());
+                fingerprintText.Append(toAddresses.ToString().Trim());
             }
             catch
             {
             }
             try
             {
-                stringBuilder1.Append(stringBuilder2.ToString().Trim());
+                fingerprintText.Append(attachmentDetails.ToString().Trim());
             }
             catch
             {
             }
-            return CalculateMD5FromString(stringBuilder1.ToString());
+            return CalculateMD5FromString(fingerprintText.ToString());
         }
 
         private void buyNowToolStripMenuItem_Click(object sender, EventArgs e)

@@ -230,7 +230,7 @@ namespace MboxDuplicateRemover.Tests
             string folder = Tree("all", Mail() + Mail() + Mail(body: "Other") + Mail(subject: "Other") + Mail(from: "c@example.com")
                 + Mail(date: "Tue, 2 Jan 2024 10:00:00 +0000") + Mail(to: "c@example.com") + Mail(attachment: "b.txt"));
             MergeForm form = new MergeForm();
-            MethodInfo fingerprint = typeof(MergeForm).GetMethod("getStringFromMessage", BindingFlags.NonPublic | BindingFlags.Instance);
+            MethodInfo fingerprint = typeof(MergeForm).GetMethod("GetMessageFingerprint", BindingFlags.NonPublic | BindingFlags.Instance);
             List<string> hashes = new List<string>();
             using (FileStream stream = File.OpenRead(Path.Combine(folder, "all")))
             {
