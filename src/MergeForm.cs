@@ -725,17 +725,15 @@ namespace MboxDuplicateRemover
         /// </summary>
         private void rdThunderbird_Click(object sender, EventArgs e)
         {
-            string userName = Environment.UserName;
-            string str = "C:\\Users\\" + userName + "\\AppData\\Roaming\\Thunderbird\\Profiles";
-            Program.TopFolder = str;
+            string profileFolder = "C:\\Users\\" + Environment.UserName + "\\AppData\\Roaming\\Thunderbird\\Profiles";
+            Program.TopFolder = profileFolder;
             Program.arrFiles.Clear();
             Program.arrDIR.Clear();
             this.incrTotal = 0;
-            string[] files = Directory.Exists(str) ? Directory.GetFiles(str, "*.*", SearchOption.AllDirectories) : new string[0];
+            string[] files = Directory.Exists(profileFolder) ? Directory.GetFiles(profileFolder, "*.*", SearchOption.AllDirectories) : new string[0];
 
-            for (int i = 0; i < files.Length; i++)
+            foreach (string FileName in files)
             {
-                string FileName = files[i];
                 try
                 {
                     if (!Path.HasExtension(FileName) || Path.GetExtension(FileName).ToLower() == ".mbx" || Path.GetExtension(FileName).ToLower() == ".mbox")
